@@ -1,0 +1,11 @@
+using Autodesk.Revit.DB;
+
+namespace GalriNia.ElementUtils.StorageClasses;
+
+/// <summary>
+/// Implementers return a Revit Curve rebuilt from whatever data they store.
+/// </summary>
+public interface ISerializableCurve
+{
+    Curve GetCurve();
+}

@@ -1,0 +1,79 @@
+using Autodesk.Revit.DB;
+
+namespace GalriNia.Revit.Extentions.Forms;
+
+/// <summary>
+/// Mutable holder for one selected element's placement data; every member can be reassigned after
+/// construction. File name differs from the class name.
+/// </summary>
+public class SelectedElementsInfo
+{
+    private ElementId _id;
+    private XYZ _insertionPoint;
+    private Element _host;
+    /// <summary>
+    /// Null unless the six-argument constructor set it; the three-argument constructor leaves both
+    /// orientations null.
+    /// </summary>
+    private XYZ? _facingOrientation;
+    private XYZ? _handOrientation;
+    /// <summary>
+    /// Stays 0 when built with the three-argument constructor, so 0 cannot tell "no rotation given"
+    /// apart from an actual zero rotation.
+    /// </summary>
+    private double _rotation;
+
+    public XYZ? HandOrientation
+    {
+        get => _handOrientation;
+        set => _handOrientation = value;
+    }
+
+    public XYZ? FacingOrientation
+    {
+        get => _facingOrientation;
+        set => _facingOrientation = value;
+    }
+
+    public double Rotation
+    {
+        get => _rotation;
+        set => _rotation = value;
+    }
+
+    public Element Host
+    {
+        get => _host;
+        set => _host = value;
+    }
+
+    public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Element host)
+    {
+        _id = id;
+        _insertionPoint = insertionPoint;
+        _host = host;
+    }
+
+    public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Element host, XYZ facing, double rotation,
+        XYZ handOrientation)
+    {
+        _id = id;
+        _insertionPoint = insertionPoint;
+        _host = host;
+        _facingOrientation = facing;
+        _rotation = rotation;
+        _handOrientation = handOrientation;
+    }
+
+    public XYZ InsertionPoint
+    {
+        get => _insertionPoint;
+        set => _insertionPoint = value;
+    }
+
+    public ElementId Id
+    {
+        get => _id;
+        set => _id = value;
+    }
+}

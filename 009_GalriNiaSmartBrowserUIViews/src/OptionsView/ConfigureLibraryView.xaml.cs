@@ -1,0 +1,13 @@
+using System.Windows.Controls;
+
+namespace GalriNia.SmartBrowser.UI.Views.OptionsView
+{
+    public partial class ConfigureLibraryView
+    {
+        public ConfigureLibraryView()
+        {
+            // This code-behind only loads the XAML and adds no handlers.
+            InitializeComponent();
+        }
+    }
+}
