@@ -2,11 +2,8 @@
 using System.Collections.Generic;
 
 
-using Autodesk.Revit.Attributes;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.UI;
 using Autodesk.Revit;
-using GalriNia.LoggingUtility;
 #endregion
 
 namespace GalriNia.ElementExtentions.StorageClasses

@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using GalriNia.SmartBrowser.UI.ViewModels.OptionsViewModel;
 using GalriNia.Wpf.Extensions.Base;
-using GalriNia.Wpf.Extensions.ExtentionMethods;
 
 namespace GalriNia.SmartBrowser.UI.Views.OptionsView
 {

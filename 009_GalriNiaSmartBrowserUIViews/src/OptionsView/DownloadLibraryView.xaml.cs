@@ -1,7 +1,6 @@
 using System.Windows.Controls;
 
 using System.Windows.Forms;
-using GalriNia.SmartBrowser.Common.Constants;
 using GalriNia.SmartBrowser.UI.ViewModels.OptionsViewModel;
 
 namespace GalriNia.SmartBrowser.UI.Views.OptionsView

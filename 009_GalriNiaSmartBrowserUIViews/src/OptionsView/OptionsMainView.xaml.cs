@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Controls;
-using GalriNia.SmartBrowser.Models.ModelInterfaces;
 using GalriNia.SmartBrowser.UI.Views.OptionsView.ExternalLibraryFilesRepository;
 using GalriNia.SmartBrowser.UI.Views.OptionsView.LibraryReaderRepository;
 

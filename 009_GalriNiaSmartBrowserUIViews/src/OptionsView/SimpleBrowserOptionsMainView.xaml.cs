@@ -4,6 +4,8 @@ using GalriNia.SmartBrowser.UI.ViewModels.OptionsViewModel;
 
 namespace GalriNia.SmartBrowser.UI.Views.OptionsView
 {
+    using Wpf = GalriNia.Wpf;
+
     /// <summary>
     /// Interaction logic for SimpleBrowserOptionsMainView.xaml
     /// </summary>
