@@ -18,10 +18,11 @@ namespace Sp.Agent
     public class AgentConfiguration
     {
         /// <summary>
-        /// There is no local licence store here, so there is none to find uninitialized.
+        /// No licence store is ever set up here.
         /// </summary>
         public void VerifyStoresInitialized()
         {
+            throw new InvalidOperationException("No licence store is initialized.");
         }
     }
 

@@ -2,6 +2,8 @@
 // element in XAML, which run their actions when that element raises the named event.
 using System;
 using System.Collections.ObjectModel;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Markup;
 
@@ -11,17 +13,15 @@ namespace Microsoft.Xaml.Behaviors
 {
     public static class Interaction
     {
-        public static readonly DependencyProperty TriggersProperty =
-            DependencyProperty.RegisterAttached("Triggers", typeof(TriggerCollection), typeof(Interaction));
+        private static readonly ConditionalWeakTable<DependencyObject, TriggerCollection> Triggers =
+            new ConditionalWeakTable<DependencyObject, TriggerCollection>();
 
+        /// <summary>
+        /// The element's triggers; XAML adds to this collection, which is made on first use.
+        /// </summary>
         public static TriggerCollection GetTriggers(DependencyObject obj)
         {
-            if (obj.GetValue(TriggersProperty) is not TriggerCollection triggers)
-            {
-                triggers = new TriggerCollection(obj);
-                obj.SetValue(TriggersProperty, triggers);
-            }
-            return triggers;
+            return Triggers.GetValue(obj, owner => new TriggerCollection(owner));
         }
     }
 
@@ -58,7 +58,8 @@ namespace Microsoft.Xaml.Behaviors
         internal void Attach(DependencyObject element)
         {
             var eventInfo = element.GetType().GetEvent(EventName);
-            eventInfo.AddEventHandler(element, Delegate.CreateDelegate(eventInfo.EventHandlerType, this, nameof(OnEvent)));
+            var onEvent = typeof(EventTrigger).GetMethod(nameof(OnEvent), BindingFlags.NonPublic | BindingFlags.Instance);
+            eventInfo.AddEventHandler(element, Delegate.CreateDelegate(eventInfo.EventHandlerType, this, onEvent));
         }
 
         private void OnEvent(object sender, EventArgs e)
