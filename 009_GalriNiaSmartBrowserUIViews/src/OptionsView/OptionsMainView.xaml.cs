@@ -12,14 +12,15 @@ namespace GalriNia.SmartBrowser.UI.Views.OptionsView
     {
         public OptionsMainView()
         {
-            // An exception while loading the XAML does not leave the constructor. The view is
-            // still created, possibly without its controls.
+            // An exception while loading the XAML leaves the constructor, so no view is shown
+            // without its controls and the caller sees the failure.
             try
             {
                 InitializeComponent();
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }
