@@ -4,7 +4,7 @@ namespace GalriNia.Revit.Extentions.Forms;
 
 /// <summary>
 /// Mutable holder for one selected element's placement data; every member can be reassigned after
-/// construction. File name differs from the class name.
+/// construction.
 /// </summary>
 public class SelectedElementsInfo
 {

@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Controls;
 using GalriNia.SmartBrowser.UI.Views.OptionsView.ExternalLibraryFilesRepository;
 using GalriNia.SmartBrowser.UI.Views.OptionsView.LibraryReaderRepository;
@@ -14,14 +13,7 @@ namespace GalriNia.SmartBrowser.UI.Views.OptionsView
         {
             // An exception while loading the XAML leaves the constructor, so no view is shown
             // without its controls and the caller sees the failure.
-            try
-            {
-                InitializeComponent();
-            }
-            catch (Exception)
-            {
-                throw;
-            }
+            InitializeComponent();
         }
     }
 }

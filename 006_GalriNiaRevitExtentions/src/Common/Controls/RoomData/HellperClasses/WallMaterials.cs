@@ -26,7 +26,6 @@ namespace GalriNia.Revit.Extentions.Common.Controls.RoomData.HellperClasses
                         {
                             // Get the id of the material
                             // https://www.revitapidocs.com/2023/c2b4dffa-094a-6dea-1756-d990fd0bb612.htm
-                            var id1 = ElementIdWrapper.Create(id);
                             Element newElement = CollectorUtils.GetElement(oWall.Document, layer.MaterialId.IntOrLong());
                             // Layers whose id resolves to nothing or to a non-Material element are
                             // skipped.
@@ -68,7 +67,6 @@ namespace GalriNia.Revit.Extentions.Common.Controls.RoomData.HellperClasses
                         {
                             // Get the id of the material
                             // https://www.revitapidocs.com/2023/c2b4dffa-094a-6dea-1756-d990fd0bb612.htm
-                            var id1 = ElementIdWrapper.Create(id);
                             Element newElement = CollectorUtils.GetElement(oWall.Document, layer.MaterialId.IntOrLong());
                             if (newElement is Material)
                             {
