@@ -27,10 +27,10 @@ namespace GalriNia.SmartBrowser.UI.Views.OptionsView
         }
 
 
-        private void CloseView(bool b)
+        private void CloseView(bool dialogResult)
         {
             // Setting DialogResult before Close lets the ShowDialog caller read the result.
-            DialogResult = b;
+            DialogResult = dialogResult;
             if (DataContext is ViewModelBase viewModel)
             {
                 viewModel.Close -= CloseView;

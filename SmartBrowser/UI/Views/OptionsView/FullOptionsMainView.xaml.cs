@@ -33,9 +33,9 @@ namespace GalriNia.SmartBrowser.UI.Views.OptionsView
         }
 
 
-        private void CloseView(bool b)
+        private void CloseView(bool dialogResult)
         {
-            DialogResult = b;
+            DialogResult = dialogResult;
             if (DataContext is ViewModelBase viewModel)
             {
                 viewModel.Close -= CloseView;

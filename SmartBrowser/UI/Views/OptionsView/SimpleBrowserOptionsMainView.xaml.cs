@@ -37,11 +37,11 @@ namespace GalriNia.SmartBrowser.UI.Views.OptionsView
             this.Loaded -= OptionsMainView_Loaded;
         }
 
-        private void CloseView(bool b)
+        private void CloseView(bool dialogResult)
         {
             // DialogResult must be set before Close. The Closed handler is detached because the
             // view model is already unsubscribed here.
-            this.DialogResult = b;
+            this.DialogResult = dialogResult;
             if (this.DataContext is Wpf.Extensions.Base.ViewModelBase viewModel)
             {
                 viewModel.Close-= CloseView;
